@@ -9,8 +9,8 @@ public class Ads : MonoBehaviour
     
     void Start()
     {
-        // -1 equals SleepTimeout.NeverSleep, so the screen stays on between ads.
-        Screen.sleepTimeout =-1;
+        // The screen stays on between ads.
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
        
         Advertisement.Initialize("YOUR_UNITY_ADS_GAME_ID", false);
         AdColony.OnVideoFinished = OnVideoFinished;

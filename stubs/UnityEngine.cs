@@ -69,6 +69,10 @@ namespace UnityEngine {
 		public static int sleepTimeout;
 	}
 
+	public static class SleepTimeout {
+		public const int NeverSleep = -1;
+	}
+
 	public static class Input {
 		public static Dictionary<string, float> axes = new Dictionary<string, float>();
 
